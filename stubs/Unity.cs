@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine members Calculate uses, and for the player: it builds the scene, calls Start and clicks.
+// Stand-in for the Unity engine and player: builds the scene, calls Start, clicks.
+using System.Reflection;
 using UnityEngine.UI;
 namespace UnityEngine { public class MonoBehaviour { public T GetComponent<T>() => this is T t ? t : default; } }
 namespace UnityEngine.UI
@@ -14,7 +15,7 @@ static class Player
     {
         var c = new Calculate { pin = new InputField[9], calculate = new(), answer = new() };
         for (int i = 0; i < 9; i++) c.pin[i] = new() { text = i < args.Length ? args[i] : "" };
-        typeof(Calculate).GetMethod("Start", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, null);
+        typeof(Calculate).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, null);
         c.calculate.onClick.Invoke();
         System.Console.WriteLine(c.answer.text);
     }

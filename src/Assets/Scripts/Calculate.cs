@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 using UnityEngine.UI;
@@ -19,14 +20,21 @@ public class Calculate : MonoBehaviour
 
     void TaskOnClick()
     {
-        int ans = 0;
-        ans = int.Parse(pin[0].text) * int.Parse(pin[4].text) * int.Parse(pin[8].text);
-        ans += int.Parse(pin[1].text) * int.Parse(pin[5].text) * int.Parse(pin[6].text);
-        ans += int.Parse(pin[2].text) * int.Parse(pin[3].text) * int.Parse(pin[7].text);
-        ans -= int.Parse(pin[2].text) * int.Parse(pin[4].text) * int.Parse(pin[6].text);
-        ans -= int.Parse(pin[0].text) * int.Parse(pin[5].text) * int.Parse(pin[7].text);
-        ans -= int.Parse(pin[1].text) * int.Parse(pin[3].text) * int.Parse(pin[8].text);
-        answer.text = ans.ToString();
+        try
+        {
+            int ans = 0;
+            checked
+            {
+                ans = int.Parse(pin[0].text) * int.Parse(pin[4].text) * int.Parse(pin[8].text);
+                ans += int.Parse(pin[1].text) * int.Parse(pin[5].text) * int.Parse(pin[6].text);
+                ans += int.Parse(pin[2].text) * int.Parse(pin[3].text) * int.Parse(pin[7].text);
+                ans -= int.Parse(pin[2].text) * int.Parse(pin[4].text) * int.Parse(pin[6].text);
+                ans -= int.Parse(pin[0].text) * int.Parse(pin[5].text) * int.Parse(pin[7].text);
+                ans -= int.Parse(pin[1].text) * int.Parse(pin[3].text) * int.Parse(pin[8].text);
+            }
+            answer.text = ans.ToString();
+        }
+        catch (Exception e) when (e is FormatException or OverflowException) { answer.text = "Invalid input"; }
     }
 
 }
